@@ -1,0 +1,6 @@
+namespace TransferEngine.FileManager.Settings
+{
+    public interface IFtpConnectionSettings
+    {
+    }
+}
